@@ -129,6 +129,7 @@ namespace GALVINOR
             this.lblEntsorgen = new System.Windows.Forms.Label();
             this.chkEntsorgenJa = new System.Windows.Forms.CheckBox();
             this.chkEntsorgenNein = new System.Windows.Forms.CheckBox();
+            this.btnProtokoll = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lblSource
@@ -817,6 +818,14 @@ namespace GALVINOR
             this.chkEntsorgenNein.Name = "chkEntsorgenNein";
             this.chkEntsorgenNein.Text = "Nein";
             // 
+            // btnProtokoll
+            // 
+            this.btnProtokoll.Location = new System.Drawing.Point(870, 470);
+            this.btnProtokoll.Name = "btnProtokoll";
+            this.btnProtokoll.Size = new System.Drawing.Size(150, 30);
+            this.btnProtokoll.Text = "Protokoll erstellen";
+            this.btnProtokoll.Click += new System.EventHandler(this.btnProtokoll_Click);
+            // 
             // FrmMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -923,6 +932,7 @@ namespace GALVINOR
             this.Controls.Add(this.lblEntsorgen);
             this.Controls.Add(this.chkEntsorgenJa);
             this.Controls.Add(this.chkEntsorgenNein);
+            this.Controls.Add(this.btnProtokoll);
             this.Name = "FrmMain";
             this.Text = "Prüfprotokoll";
             this.ResumeLayout(false);
@@ -1033,5 +1043,6 @@ namespace GALVINOR
         private System.Windows.Forms.Label lblEntsorgen;
         internal System.Windows.Forms.CheckBox chkEntsorgenJa;
         internal System.Windows.Forms.CheckBox chkEntsorgenNein;
+        internal System.Windows.Forms.Button btnProtokoll;
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace GALVINOR
@@ -12,6 +13,22 @@ namespace GALVINOR
             InitializeComponent();
             config = new Config(this);
             config.FillMainForm();
+        }
+
+        /// <summary>
+        /// Stores the form, fills the template beside the program and saves it as "&lt;nr&gt;.xlsx" in
+        /// the target folder, prints it unless "nur speichern" is checked, then moves on to the next
+        /// number.
+        /// </summary>
+        private void btnProtokoll_Click(object sender, EventArgs e)
+        {
+            config.Save(true);
+            var excel = new Excel(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Vorlage.xlsx"), config);
+            excel.FillProtocol();
+            excel.SaveAs(Path.Combine(config.target, config.nr + ".xlsx"));
+            if (!config.justSave) excel.Print();
+            excel.Close();
+            config.ResetConfig();
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using ClosedXML.Excel;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -42,6 +43,47 @@ namespace GALVINOR
             Assert.False(next.chkSichtprfJa.Checked);
             Assert.False(next.chkSchutzprfJa.Checked);
             Assert.False(next.chkSchutzprfNein.Checked);
+        }
+
+        [Fact]
+        public void ProtokollErstellenSavesNumberedProtocolsAndPrintsUnlessJustSave()
+        {
+            var target = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            var frm = new FrmMain();
+            frm.Show();
+            frm.txtTarget.Text = target;
+            frm.chkJustSave.Checked = true;
+            frm.txtNr.Text = "5";
+            frm.txtKName.Text = "Klinik Süd";
+            frm.chkSchutzprfJa.Checked = true;
+            frm.chkTastprf.Checked = true;
+            frm.btnProtokoll.PerformClick();
+
+            using (var wb = new XLWorkbook(Path.Combine(target, "5.xlsx")))
+            {
+                var ws = wb.Worksheet(1);
+                Assert.Equal("5", ws.Cell("B2").GetString());
+                Assert.Equal("Klinik Süd", ws.Cell("C6").GetString());
+                Assert.Equal("✘", ws.Cell("K12").GetString());
+                Assert.Equal("", ws.Cell("K13").GetString());
+                Assert.Equal("", ws.Cell("M13").GetString());
+                Assert.Equal("✘", ws.Cell("P9").GetString());
+                Assert.Equal("O", ws.Cell("V9").GetString());
+                Assert.Equal(DateTime.Today, ws.Cell("X4").GetDateTime());
+            }
+            Assert.Equal("6", frm.txtNr.Text);
+            Assert.Contains("nr=6", File.ReadAllLines(ini));
+
+            frm.chkJustSave.Checked = false;
+            var stdout = Console.Out;
+            var printed = new StringWriter();
+            Console.SetOut(printed);
+            frm.btnProtokoll.PerformClick();
+            Console.SetOut(stdout);
+            Assert.True(File.Exists(Path.Combine(target, "6.xlsx")));
+            Assert.Contains("B2=6", printed.ToString());
+            frm.Close();
+            Directory.Delete(target, true);
         }
     }
 }
