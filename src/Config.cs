@@ -349,13 +349,13 @@ namespace GALVINOR
                 lines = File.ReadAllLines(source);
                 if (lines.Count() <= 1) return false;
                 string v = GetStringFromLine(lines.Where(x => x.StartsWith("RsNr=")).FirstOrDefault());
-                // GetStringFromLine returns "" rather than null, so this test always passes. A key
-                // absent from the source file therefore blanks the field.
-                if (v != null) mf.txtRsNr.Text = v;
+                // GetStringFromLine returns "" for a key absent from the source file (or left
+                // empty there), and such a key leaves its field as it was.
+                if (v != "") mf.txtRsNr.Text = v;
                 string v1 = GetStringFromLine(lines.Where(x => x.StartsWith("Art=")).FirstOrDefault());
-                if (v1 != null) mf.cBArt.Text = v1;
+                if (v1 != "") mf.cBArt.Text = v1;
                 string v2 = GetStringFromLine(lines.Where(x => x.StartsWith("Groesse=")).FirstOrDefault());
-                if (v2 != null) mf.cBGroesse.Text = v2;
+                if (v2 != "") mf.cBGroesse.Text = v2;
                 return true;
             }
             else return false;

@@ -30,6 +30,7 @@ namespace GALVINOR
         {
             this.lblSource = new System.Windows.Forms.Label();
             this.txtSource = new System.Windows.Forms.TextBox();
+            this.btnQuelle = new System.Windows.Forms.Button();
             this.lblTarget = new System.Windows.Forms.Label();
             this.txtTarget = new System.Windows.Forms.TextBox();
             this.chkJustSave = new System.Windows.Forms.CheckBox();
@@ -144,6 +145,14 @@ namespace GALVINOR
             this.txtSource.Location = new System.Drawing.Point(130, 12);
             this.txtSource.Name = "txtSource";
             this.txtSource.Size = new System.Drawing.Size(170, 20);
+            // 
+            // btnQuelle
+            // 
+            this.btnQuelle.Location = new System.Drawing.Point(306, 11);
+            this.btnQuelle.Name = "btnQuelle";
+            this.btnQuelle.Size = new System.Drawing.Size(104, 23);
+            this.btnQuelle.Text = "Quelle einlesen";
+            this.btnQuelle.Click += new System.EventHandler(this.btnQuelle_Click);
             // 
             // lblTarget
             // 
@@ -833,6 +842,7 @@ namespace GALVINOR
             this.ClientSize = new System.Drawing.Size(1040, 515);
             this.Controls.Add(this.lblSource);
             this.Controls.Add(this.txtSource);
+            this.Controls.Add(this.btnQuelle);
             this.Controls.Add(this.lblTarget);
             this.Controls.Add(this.txtTarget);
             this.Controls.Add(this.chkJustSave);
@@ -944,6 +954,7 @@ namespace GALVINOR
 
         private System.Windows.Forms.Label lblSource;
         internal System.Windows.Forms.TextBox txtSource;
+        internal System.Windows.Forms.Button btnQuelle;
         private System.Windows.Forms.Label lblTarget;
         internal System.Windows.Forms.TextBox txtTarget;
         internal System.Windows.Forms.CheckBox chkJustSave;

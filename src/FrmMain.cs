@@ -30,5 +30,14 @@ namespace GALVINOR
             excel.Close();
             config.ResetConfig();
         }
+
+        /// <summary>
+        /// Takes RsNr, Art and Groesse from the source file named in "Quelldatei" into the form.
+        /// </summary>
+        private void btnQuelle_Click(object sender, EventArgs e)
+        {
+            config.Save(false);
+            if (!config.ReadACC()) MessageBox.Show("Die Quelldatei konnte nicht gelesen werden.");
+        }
     }
 }

@@ -85,5 +85,28 @@ namespace GALVINOR
             frm.Close();
             Directory.Delete(target, true);
         }
+
+        [Fact]
+        public void QuelleEinlesenTakesKeyDataAndKeepsWhatTheSourceLacks()
+        {
+            var source = Path.GetTempFileName();
+            File.WriteAllLines(source, new[] { "RsNr=RS-9", "Art=Schürze" });
+            var frm = new FrmMain();
+            frm.Show();
+            frm.cBGroesse.Text = "L";
+            frm.txtSource.Text = source;
+            frm.btnQuelle.PerformClick();
+            Assert.Equal("RS-9", frm.txtRsNr.Text);
+            Assert.Equal("Schürze", frm.cBArt.Text);
+            Assert.Equal("L", frm.cBGroesse.Text);
+            Assert.Empty(File.ReadAllLines(ini));
+
+            frm.txtSource.Text = source + ".fehlt";
+            frm.config.Save(false);
+            Assert.False(frm.config.ReadACC());
+            Assert.Equal("RS-9", frm.txtRsNr.Text);
+            frm.Close();
+            File.Delete(source);
+        }
     }
 }
