@@ -46,6 +46,24 @@ namespace GALVINOR
         }
 
         [Fact]
+        public void SaveTurnsBadNumberIntoZeroLetsJaWinAndKeepsSimilarKeysApart()
+        {
+            var frm = new FrmMain();
+            frm.txtNr.Text = "abc";
+            frm.chkSchutzprfJa.Checked = true;
+            frm.chkSchutzprfNein.Checked = true;
+            frm.chkmAs.Checked = true;
+            frm.config.Save(true);
+
+            var next = new FrmMain();
+            Assert.Equal("0", next.txtNr.Text);
+            Assert.True(next.chkSchutzprfJa.Checked);
+            Assert.False(next.chkSchutzprfNein.Checked);
+            Assert.False(next.chkmA.Checked);
+            Assert.True(next.chkmAs.Checked);
+        }
+
+        [Fact]
         public void ProtokollErstellenSavesNumberedProtocolsAndPrintsUnlessJustSave()
         {
             var target = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
