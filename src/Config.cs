@@ -391,26 +391,26 @@ namespace GALVINOR
             mf.chkAenderung.Checked = this.Aenderung;
             mf.chkInstandsetzung.Checked = this.Instandsetzung;
             mf.chkWdh.Checked = this.Wdh;
-            // Only one box of the pair is ever set, and only to checked. A null value leaves both
-            // boxes as they already were, and nothing here unchecks the opposite box.
-            if (this.Schutzprf == true) mf.chkSchutzprfJa.Checked = true;
-            else if (this.Schutzprf == false) mf.chkSchutzprfNein.Checked = true;
-            if (this.Sichtprf == true) mf.chkSichtprfJa.Checked = true;
-            else if (this.Sichtprf == false) mf.chkSichtprfNein.Checked = true;
-            if (this.Funktionsprf == true) mf.chkFunktionsprfJa.Checked = true;
-            else if (this.Funktionsprf == false) mf.chkFunktionsprfNein.Checked = true;
-            if (this.Identifik == true) mf.chkIdentifikJa.Checked = true;
-            else if (this.Identifik == false) mf.chkIdentifikNein.Checked = true;
-            if (this.Wulstbildung == true) mf.chkWulstbildungJa.Checked = true;
-            else if (this.Wulstbildung == false) mf.chkWulstbildungNein.Checked = true;
-            if (this.Beschaed == true) mf.chkBeschaedJa.Checked = true;
-            else if (this.Beschaed == false) mf.chkBeschaedNein.Checked = true;
-            if (this.Brueche == true) mf.chkBruecheJa.Checked = true;
-            else if (this.Brueche == false) mf.chkBruecheNein.Checked = true;
-            if (this.Risse == true) mf.chkRisseJa.Checked = true;
-            else if (this.Risse == false) mf.chkRisseNein.Checked = true;
-            if (this.InnereSch == true) mf.chkInnereSchJa.Checked = true;
-            else if (this.InnereSch == false) mf.chkInnereSchNein.Checked = true;
+            // Ja is checked for true and Nein for false; the other box, and both for null, are
+            // unchecked.
+            mf.chkSchutzprfJa.Checked = this.Schutzprf == true;
+            mf.chkSchutzprfNein.Checked = this.Schutzprf == false;
+            mf.chkSichtprfJa.Checked = this.Sichtprf == true;
+            mf.chkSichtprfNein.Checked = this.Sichtprf == false;
+            mf.chkFunktionsprfJa.Checked = this.Funktionsprf == true;
+            mf.chkFunktionsprfNein.Checked = this.Funktionsprf == false;
+            mf.chkIdentifikJa.Checked = this.Identifik == true;
+            mf.chkIdentifikNein.Checked = this.Identifik == false;
+            mf.chkWulstbildungJa.Checked = this.Wulstbildung == true;
+            mf.chkWulstbildungNein.Checked = this.Wulstbildung == false;
+            mf.chkBeschaedJa.Checked = this.Beschaed == true;
+            mf.chkBeschaedNein.Checked = this.Beschaed == false;
+            mf.chkBruecheJa.Checked = this.Brueche == true;
+            mf.chkBruecheNein.Checked = this.Brueche == false;
+            mf.chkRisseJa.Checked = this.Risse == true;
+            mf.chkRisseNein.Checked = this.Risse == false;
+            mf.chkInnereSchJa.Checked = this.InnereSch == true;
+            mf.chkInnereSchNein.Checked = this.InnereSch == false;
             mf.txtAbstand.Text = this.Abstand;
             mf.txtKV.Text = this.KV;
             mf.txtMAS.Text = this.MAValue;
@@ -419,21 +419,21 @@ namespace GALVINOR
             mf.chkBrennfleck06.Checked = this.Brennfleck06;
             mf.chkBrennfleck10.Checked = this.Brennfleck10;
             mf.cBNutzstrahlenfeld.Text = this.Nutzstrahlenfeld;
-            if (this.Zusatzfilter == true) mf.chkZusatzfilterJa.Checked = true;
-            else if (this.Zusatzfilter == false) mf.chkZusatzfilterNein.Checked = true;
+            mf.chkZusatzfilterJa.Checked = this.Zusatzfilter == true;
+            mf.chkZusatzfilterNein.Checked = this.Zusatzfilter == false;
             mf.chkOrientierungInnen.Checked = this.OrientierungInnen;
             mf.chkOrientierungAussen.Checked = this.OrientierungAussen;
             mf.chkOrientierungRechts.Checked = this.OrientierungRechts;
             mf.chkOrientierungLinks.Checked = this.OrientierungLinks;
             mf.chkOrientierungUnten.Checked = this.OrientierungUnten;
             mf.chkOrientierungOben.Checked = this.OrientierungOben;
-            if (this.Maengelfrei == true) mf.chkMaengelfreiJa.Checked = true;
-            else if (this.Maengelfrei == false) mf.chkMaengelfreiNein.Checked = true;
+            mf.chkMaengelfreiJa.Checked = this.Maengelfrei == true;
+            mf.chkMaengelfreiNein.Checked = this.Maengelfrei == false;
             mf.txtNextTermin.Text = this.NextTermin;
-            if (this.Vorschrift == true) mf.chkVorschriftJa.Checked = true;
-            else if (this.Vorschrift == false) mf.chkVorschriftNein.Checked = true;
-            if (this.Entsorgen == true) mf.chkEntsorgenJa.Checked = true;
-            else if (this.Entsorgen == false) mf.chkEntsorgenNein.Checked = true;
+            mf.chkVorschriftJa.Checked = this.Vorschrift == true;
+            mf.chkVorschriftNein.Checked = this.Vorschrift == false;
+            mf.chkEntsorgenJa.Checked = this.Entsorgen == true;
+            mf.chkEntsorgenNein.Checked = this.Entsorgen == false;
         }
 
         /// <summary>

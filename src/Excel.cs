@@ -67,8 +67,8 @@ namespace GALVINOR
 
         private string path = "";
         /// <summary>
-        /// A new Excel application instance is started when this object is built; Close shuts only
-        /// the workbook, not this instance.
+        /// A new Excel application instance is started when this object is built; Close shuts the
+        /// workbook and then quits this instance.
         /// </summary>
         private Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.Application();
         private Config config;
@@ -92,6 +92,7 @@ namespace GALVINOR
         public void Close()
         {
             wb.Close();
+            excel.Quit();
         }
 
         /// <summary>
@@ -157,10 +158,8 @@ namespace GALVINOR
             // nr is turned into text before it is written, so it goes to the string overload.
             WriteCell(nr, config.nr.ToString());
             WriteCell(RsNr, config.RsNr);
-            // Takes the first ten characters of the current culture's date-and-time string, e.g.
-            // "24.05.2024 00:00:00" gives "24.05.2024"; a date format shorter than ten characters
-            // makes Substring throw.
-            WriteCell(Datum, DateTime.Today.ToString().Substring(0, 10));
+            // The current culture's short date, e.g. "24.05.2024".
+            WriteCell(Datum, DateTime.Today.ToShortDateString());
 
             WriteCell(Abteilung, config.Abteilung);
             WriteCell(KName, config.KName);

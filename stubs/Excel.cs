@@ -10,6 +10,11 @@ namespace Microsoft.Office.Interop.Excel
     public class Application
     {
         public Workbooks Workbooks { get; } = new Workbooks();
+
+        /// <summary>No Excel process is started here, so there is none to end.</summary>
+        public void Quit()
+        {
+        }
     }
 
     public class Workbooks

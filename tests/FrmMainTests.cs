@@ -74,6 +74,7 @@ namespace GALVINOR
             frm.txtNr.Text = "5";
             frm.txtKName.Text = "Klinik Süd";
             frm.chkSchutzprfJa.Checked = true;
+            frm.chkSchutzprfNein.Checked = true;
             frm.chkTastprf.Checked = true;
             frm.btnProtokoll.PerformClick();
 
@@ -90,6 +91,7 @@ namespace GALVINOR
                 Assert.Equal(DateTime.Today, ws.Cell("X4").GetDateTime());
             }
             Assert.Equal("6", frm.txtNr.Text);
+            Assert.False(frm.chkSchutzprfNein.Checked);
             Assert.Contains("nr=6", File.ReadAllLines(ini));
 
             frm.chkJustSave.Checked = false;
