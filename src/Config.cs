@@ -92,8 +92,7 @@ namespace GALVINOR
             // file to read.
             if (!File.Exists(location))
             {
-                var newFile = File.Create(location);
-                newFile.Close();
+                File.Create(location).Close();
             }
             this.ReadConfig();
         }
@@ -272,8 +271,7 @@ namespace GALVINOR
         /// </summary>
         public bool ReadConfig()
         {
-            IList<string> lines = new List<string>();
-            lines = File.ReadAllLines(location);
+            IList<string> lines = File.ReadAllLines(location);
             // A file with no lines or one line is treated as having no saved state. The method
             // returns false and every field keeps its current value. A file freshly created by the
             // constructor always takes this path.
@@ -345,8 +343,7 @@ namespace GALVINOR
         {
             if (File.Exists(source))
             {
-                IList<string> lines = new List<string>();
-                lines = File.ReadAllLines(source);
+                IList<string> lines = File.ReadAllLines(source);
                 if (lines.Count() <= 1) return false;
                 string v = GetStringFromLine(lines.Where(x => x.StartsWith("RsNr=")).FirstOrDefault());
                 // GetStringFromLine returns "" for a key absent from the source file (or left
