@@ -345,14 +345,14 @@ namespace GALVINOR
             {
                 IList<string> lines = File.ReadAllLines(source);
                 if (lines.Count() <= 1) return false;
-                string v = GetStringFromLine(lines.Where(x => x.StartsWith("RsNr=")).FirstOrDefault());
+                string rsNr = GetStringFromLine(lines.Where(x => x.StartsWith("RsNr=")).FirstOrDefault());
                 // GetStringFromLine returns "" for a key absent from the source file (or left
                 // empty there), and such a key leaves its field as it was.
-                if (v != "") mf.txtRsNr.Text = v;
-                string v1 = GetStringFromLine(lines.Where(x => x.StartsWith("Art=")).FirstOrDefault());
-                if (v1 != "") mf.cBArt.Text = v1;
-                string v2 = GetStringFromLine(lines.Where(x => x.StartsWith("Groesse=")).FirstOrDefault());
-                if (v2 != "") mf.cBGroesse.Text = v2;
+                if (rsNr != "") mf.txtRsNr.Text = rsNr;
+                string art = GetStringFromLine(lines.Where(x => x.StartsWith("Art=")).FirstOrDefault());
+                if (art != "") mf.cBArt.Text = art;
+                string groesse = GetStringFromLine(lines.Where(x => x.StartsWith("Groesse=")).FirstOrDefault());
+                if (groesse != "") mf.cBGroesse.Text = groesse;
                 return true;
             }
             else return false;
